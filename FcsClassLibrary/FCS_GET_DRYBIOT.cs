@@ -29,7 +29,7 @@ namespace FcsClassLibrary
         /// grid.
         /// </summary>
         [ReadOnly(true)]
-        public string PackageName
+        public new string PackageName
         {
             get { return base.PackageName; }
         }
