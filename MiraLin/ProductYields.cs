@@ -211,9 +211,8 @@ namespace MiraLin
         }
         /// <summary>
         /// Same contract and argument order as UpdateCycle1Yields, writing only the cycle 4 fields.
-        /// The fifth argument, dblWood6YieldCd, is stored as the cycle 4 Wood6 volume.
         /// </summary>
-        public void UpdateCycle4Yields(double dblChipYieldCf, double dblMerchYieldCf, double dblWood4YieldCf, double dblWood5YieldCf, double dblWood6YieldCd, double dblHarvestOnsiteCpa,
+        public void UpdateCycle4Yields(double dblChipYieldCf, double dblMerchYieldCf, double dblWood4YieldCf, double dblWood5YieldCf, double dblWood6YieldCf, double dblHarvestOnsiteCpa,
         double dblTotalNrDpaCycle, double dblChipWtBdt, double dblMerchWtBdt, double dblWood4WtBdt, double dblWood5WtBdt, double dblWood6WtBdt,
         double dblHaulMerchCpa, double dblHaulChipCpa, double dblHaulWood4Cpa, double dblHaulWood5Cpa, double dblHaulWood6Cpa)
         {
@@ -221,7 +220,7 @@ namespace MiraLin
             _dblMerchYieldCfCycle4 = dblMerchYieldCf;
             _dblWood4YieldCfCycle4 = dblWood4YieldCf;
             _dblWood5YieldCfCycle4 = dblWood5YieldCf;
-            _dblWood6YieldCfCycle4 = dblWood6YieldCd;
+            _dblWood6YieldCfCycle4 = dblWood6YieldCf;
             _dblHarvestOnsiteCpaCycle4 = dblHarvestOnsiteCpa;
             _dblTotalNrDpaCycle4 = dblTotalNrDpaCycle;
             _dblChipWtBdtCycle4 = dblChipWtBdt;
