@@ -1,6 +1,5 @@
 using Devart.Data.Oracle;
 using System.Data;
-using System.Data.Common;
 using System;
 
 namespace FcsClassLibrary
@@ -17,7 +16,6 @@ namespace FcsClassLibrary
         /// Every routine name passed to ExecuteProcedure is resolved inside this package.
         /// </summary>
         public FCS_GET_DRYBIOM()
-            : base()
         {
             base.PackageName = "FCS_BIOSUM.FCS_GET_DRYBIOM";
         }
@@ -69,8 +67,8 @@ namespace FcsClassLibrary
             // A database NULL becomes a C# null. Otherwise the value must arrive boxed as decimal,
             // because unboxing an object to decimal? fails with InvalidCastException for any other
             // numeric type.
-            if (((Devart.Data.Oracle.OracleParameter)Parameters["Result"]).Value == DBNull.Value) return null;
-            else return (decimal?) ((Devart.Data.Oracle.OracleParameter)Parameters["Result"]).Value;
+            if (Parameters["Result"].Value == DBNull.Value) return null;
+            else return (decimal?) Parameters["Result"].Value;
         }
 
         /// <summary>
@@ -100,8 +98,8 @@ namespace FcsClassLibrary
             
             ExecuteProcedure("GET_DENSITY_WOOD", parameters);
              
-            if (((Devart.Data.Oracle.OracleParameter)Parameters["Result"]).Value == DBNull.Value) return null;
-            else return (decimal?) ((Devart.Data.Oracle.OracleParameter)Parameters["Result"]).Value;
+            if (Parameters["Result"].Value == DBNull.Value) return null;
+            else return (decimal?) Parameters["Result"].Value;
         }
 
         /// <summary>
@@ -286,8 +284,8 @@ namespace FcsClassLibrary
             // The routine name must match a function inside the package fixed in the constructor.
             ExecuteProcedure("GET_DRYBIOM", parameters);
              
-            if (((Devart.Data.Oracle.OracleParameter)Parameters["Result"]).Value == DBNull.Value) return null;
-            else return (decimal?) ((Devart.Data.Oracle.OracleParameter)Parameters["Result"]).Value;
+            if (Parameters["Result"].Value == DBNull.Value) return null;
+            else return (decimal?) Parameters["Result"].Value;
         }
 
         /// <summary>
@@ -329,8 +327,8 @@ namespace FcsClassLibrary
              
             // The non-NULL result is cast to string, so the provider must return it as a string
             // object.
-            if (((Devart.Data.Oracle.OracleParameter)Parameters["Result"]).Value == DBNull.Value) return "";
-            else return (string) ((Devart.Data.Oracle.OracleParameter)Parameters["Result"]).Value;
+            if (Parameters["Result"].Value == DBNull.Value) return "";
+            else return (string) Parameters["Result"].Value;
         }
 
         /// <summary>
@@ -365,8 +363,8 @@ namespace FcsClassLibrary
             
             ExecuteProcedure("GET_VALUE_NUM", parameters);
              
-            if (((Devart.Data.Oracle.OracleParameter)Parameters["Result"]).Value == DBNull.Value) return null;
-            else return (decimal?) ((Devart.Data.Oracle.OracleParameter)Parameters["Result"]).Value;
+            if (Parameters["Result"].Value == DBNull.Value) return null;
+            else return (decimal?) Parameters["Result"].Value;
         }
 
         /// <summary>
@@ -541,8 +539,8 @@ namespace FcsClassLibrary
             // other numeric methods.
             ExecuteProcedure("GET_VOL_STEM", parameters);
              
-            if (((Devart.Data.Oracle.OracleParameter)Parameters["Result"]).Value == DBNull.Value) return null;
-            else return (decimal?) ((Devart.Data.Oracle.OracleParameter)Parameters["Result"]).Value;
+            if (Parameters["Result"].Value == DBNull.Value) return null;
+            else return (decimal?) Parameters["Result"].Value;
         }
 
         /// <summary>
