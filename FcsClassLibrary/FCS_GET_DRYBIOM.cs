@@ -57,7 +57,6 @@ namespace FcsClassLibrary
             // as NULL.
             if (SPN.HasValue) spn_para.Value = SPN;
             else spn_para.Value = DBNull.Value;
-            spn_para.Direction = ParameterDirection.Input;
             parameters.Add(spn_para);
             
             // After this call the RESULT parameter holds the function's return value. It stays in
@@ -93,7 +92,6 @@ namespace FcsClassLibrary
             spn_para.Direction = ParameterDirection.Input;
             if (SPN.HasValue) spn_para.Value = SPN;
             else spn_para.Value = DBNull.Value;
-            spn_para.Direction = ParameterDirection.Input;
             parameters.Add(spn_para);
             
             ExecuteProcedure("GET_DENSITY_WOOD", parameters);
@@ -128,7 +126,6 @@ namespace FcsClassLibrary
             spn_para.Direction = ParameterDirection.Input;
             if (SPN.HasValue) spn_para.Value = SPN;
             else spn_para.Value = DBNull.Value;
-            spn_para.Direction = ParameterDirection.Input;
             parameters.Add(spn_para);
             
             // Each block below follows one pattern: a Float input is named after the stored
@@ -137,140 +134,120 @@ namespace FcsClassLibrary
             dia_para.Direction = ParameterDirection.Input;
             if (DIA.HasValue) dia_para.Value = DIA;
             else dia_para.Value = DBNull.Value;
-            dia_para.Direction = ParameterDirection.Input;
             parameters.Add(dia_para);
             
             var ht_para = new OracleParameter("HT", OracleDbType.Float);
             ht_para.Direction = ParameterDirection.Input;
             if (HT.HasValue) ht_para.Value = HT;
             else ht_para.Value = DBNull.Value;
-            ht_para.Direction = ParameterDirection.Input;
             parameters.Add(ht_para);
             
             var ht_break_para = new OracleParameter("HT_BREAK", OracleDbType.Float);
             ht_break_para.Direction = ParameterDirection.Input;
             if (HT_BREAK.HasValue) ht_break_para.Value = HT_BREAK;
             else ht_break_para.Value = DBNull.Value;
-            ht_break_para.Direction = ParameterDirection.Input;
             parameters.Add(ht_break_para);
             
             var sawht_para = new OracleParameter("SAWHT", OracleDbType.Float);
             sawht_para.Direction = ParameterDirection.Input;
             if (SAWHT.HasValue) sawht_para.Value = SAWHT;
             else sawht_para.Value = DBNull.Value;
-            sawht_para.Direction = ParameterDirection.Input;
             parameters.Add(sawht_para);
             
             var boleht_para = new OracleParameter("BOLEHT", OracleDbType.Float);
             boleht_para.Direction = ParameterDirection.Input;
             if (BOLEHT.HasValue) boleht_para.Value = BOLEHT;
             else boleht_para.Value = DBNull.Value;
-            boleht_para.Direction = ParameterDirection.Input;
             parameters.Add(boleht_para);
             
             var stems_para = new OracleParameter("STEMS", OracleDbType.Float);
             stems_para.Direction = ParameterDirection.Input;
             if (STEMS.HasValue) stems_para.Value = STEMS;
             else stems_para.Value = DBNull.Value;
-            stems_para.Direction = ParameterDirection.Input;
             parameters.Add(stems_para);
             
             var stand_si_para = new OracleParameter("STAND_SI", OracleDbType.Float);
             stand_si_para.Direction = ParameterDirection.Input;
             if (STAND_SI.HasValue) stand_si_para.Value = STAND_SI;
             else stand_si_para.Value = DBNull.Value;
-            stand_si_para.Direction = ParameterDirection.Input;
             parameters.Add(stand_si_para);
             
             var stand_ba_para = new OracleParameter("STAND_BA", OracleDbType.Float);
             stand_ba_para.Direction = ParameterDirection.Input;
             if (STAND_BA.HasValue) stand_ba_para.Value = STAND_BA;
             else stand_ba_para.Value = DBNull.Value;
-            stand_ba_para.Direction = ParameterDirection.Input;
             parameters.Add(stand_ba_para);
             
             var qual_para = new OracleParameter("QUAL", OracleDbType.Float);
             qual_para.Direction = ParameterDirection.Input;
             if (QUAL.HasValue) qual_para.Value = QUAL;
             else qual_para.Value = DBNull.Value;
-            qual_para.Direction = ParameterDirection.Input;
             parameters.Add(qual_para);
             
             var dia_upper_para = new OracleParameter("DIA_UPPER", OracleDbType.Float);
             dia_upper_para.Direction = ParameterDirection.Input;
             if (DIA_UPPER.HasValue) dia_upper_para.Value = DIA_UPPER;
             else dia_upper_para.Value = DBNull.Value;
-            dia_upper_para.Direction = ParameterDirection.Input;
             parameters.Add(dia_upper_para);
             
             var ht_upper_para = new OracleParameter("HT_UPPER", OracleDbType.Float);
             ht_upper_para.Direction = ParameterDirection.Input;
             if (HT_UPPER.HasValue) ht_upper_para.Value = HT_UPPER;
             else ht_upper_para.Value = DBNull.Value;
-            ht_upper_para.Direction = ParameterDirection.Input;
             parameters.Add(ht_upper_para);
             
             var dia_centroid_para = new OracleParameter("DIA_CENTROID", OracleDbType.Float);
             dia_centroid_para.Direction = ParameterDirection.Input;
             if (DIA_CENTROID.HasValue) dia_centroid_para.Value = DIA_CENTROID;
             else dia_centroid_para.Value = DBNull.Value;
-            dia_centroid_para.Direction = ParameterDirection.Input;
             parameters.Add(dia_centroid_para);
             
             var ht_centroid_para = new OracleParameter("HT_CENTROID", OracleDbType.Float);
             ht_centroid_para.Direction = ParameterDirection.Input;
             if (HT_CENTROID.HasValue) ht_centroid_para.Value = HT_CENTROID;
             else ht_centroid_para.Value = DBNull.Value;
-            ht_centroid_para.Direction = ParameterDirection.Input;
             parameters.Add(ht_centroid_para);
             
             var ht_dbh_para = new OracleParameter("HT_DBH", OracleDbType.Float);
             ht_dbh_para.Direction = ParameterDirection.Input;
             if (HT_DBH.HasValue) ht_dbh_para.Value = HT_DBH;
             else ht_dbh_para.Value = DBNull.Value;
-            ht_dbh_para.Direction = ParameterDirection.Input;
             parameters.Add(ht_dbh_para);
             
             var treeclcd_para = new OracleParameter("TREECLCD", OracleDbType.Float);
             treeclcd_para.Direction = ParameterDirection.Input;
             if (TREECLCD.HasValue) treeclcd_para.Value = TREECLCD;
             else treeclcd_para.Value = DBNull.Value;
-            treeclcd_para.Direction = ParameterDirection.Input;
             parameters.Add(treeclcd_para);
             
             var statuscd_para = new OracleParameter("STATUSCD", OracleDbType.Float);
             statuscd_para.Direction = ParameterDirection.Input;
             if (STATUSCD.HasValue) statuscd_para.Value = STATUSCD;
             else statuscd_para.Value = DBNull.Value;
-            statuscd_para.Direction = ParameterDirection.Input;
             parameters.Add(statuscd_para);
             
             var decaycd_para = new OracleParameter("DECAYCD", OracleDbType.Float);
             decaycd_para.Direction = ParameterDirection.Input;
             if (DECAYCD.HasValue) decaycd_para.Value = DECAYCD;
             else decaycd_para.Value = DBNull.Value;
-            decaycd_para.Direction = ParameterDirection.Input;
             parameters.Add(decaycd_para);
             
             var cull_missing_para = new OracleParameter("CULL_MISSING", OracleDbType.Float);
             cull_missing_para.Direction = ParameterDirection.Input;
             if (CULL_MISSING.HasValue) cull_missing_para.Value = CULL_MISSING;
             else cull_missing_para.Value = DBNull.Value;
-            cull_missing_para.Direction = ParameterDirection.Input;
             parameters.Add(cull_missing_para);
             
             var cull_rotten_para = new OracleParameter("CULL_ROTTEN", OracleDbType.Float);
             cull_rotten_para.Direction = ParameterDirection.Input;
             if (CULL_ROTTEN.HasValue) cull_rotten_para.Value = CULL_ROTTEN;
             else cull_rotten_para.Value = DBNull.Value;
-            cull_rotten_para.Direction = ParameterDirection.Input;
             parameters.Add(cull_rotten_para);
             
             var precipitation_para = new OracleParameter("PRECIPITATION", OracleDbType.Float);
             precipitation_para.Direction = ParameterDirection.Input;
             if (PRECIPITATION.HasValue) precipitation_para.Value = PRECIPITATION;
             else precipitation_para.Value = DBNull.Value;
-            precipitation_para.Direction = ParameterDirection.Input;
             parameters.Add(precipitation_para);
             
             // CU is passed only to the biomass routine. GET_VOL_STEM has no such argument.
@@ -278,7 +255,6 @@ namespace FcsClassLibrary
             cu_para.Direction = ParameterDirection.Input;
             if (CU.HasValue) cu_para.Value = CU;
             else cu_para.Value = DBNull.Value;
-            cu_para.Direction = ParameterDirection.Input;
             parameters.Add(cu_para);
             
             // The routine name must match a function inside the package fixed in the constructor.
@@ -313,7 +289,6 @@ namespace FcsClassLibrary
             spn_para.Direction = ParameterDirection.Input;
             if (SPN.HasValue) spn_para.Value = SPN;
             else spn_para.Value = DBNull.Value;
-            spn_para.Direction = ParameterDirection.Input;
             parameters.Add(spn_para);
             
             var par_para = new OracleParameter("PAR", OracleDbType.VarChar);
@@ -353,7 +328,6 @@ namespace FcsClassLibrary
             spn_para.Direction = ParameterDirection.Input;
             if (SPN.HasValue) spn_para.Value = SPN;
             else spn_para.Value = DBNull.Value;
-            spn_para.Direction = ParameterDirection.Input;
             parameters.Add(spn_para);
             
             var par_para = new OracleParameter("PAR", OracleDbType.VarChar);
@@ -391,63 +365,54 @@ namespace FcsClassLibrary
             spn_para.Direction = ParameterDirection.Input;
             if (SPN.HasValue) spn_para.Value = SPN;
             else spn_para.Value = DBNull.Value;
-            spn_para.Direction = ParameterDirection.Input;
             parameters.Add(spn_para);
             
             var dia_para = new OracleParameter("DIA", OracleDbType.Float);
             dia_para.Direction = ParameterDirection.Input;
             if (DIA.HasValue) dia_para.Value = DIA;
             else dia_para.Value = DBNull.Value;
-            dia_para.Direction = ParameterDirection.Input;
             parameters.Add(dia_para);
             
             var ht_para = new OracleParameter("HT", OracleDbType.Float);
             ht_para.Direction = ParameterDirection.Input;
             if (HT.HasValue) ht_para.Value = HT;
             else ht_para.Value = DBNull.Value;
-            ht_para.Direction = ParameterDirection.Input;
             parameters.Add(ht_para);
             
             var sawht_para = new OracleParameter("SAWHT", OracleDbType.Float);
             sawht_para.Direction = ParameterDirection.Input;
             if (SAWHT.HasValue) sawht_para.Value = SAWHT;
             else sawht_para.Value = DBNull.Value;
-            sawht_para.Direction = ParameterDirection.Input;
             parameters.Add(sawht_para);
             
             var boleht_para = new OracleParameter("BOLEHT", OracleDbType.Float);
             boleht_para.Direction = ParameterDirection.Input;
             if (BOLEHT.HasValue) boleht_para.Value = BOLEHT;
             else boleht_para.Value = DBNull.Value;
-            boleht_para.Direction = ParameterDirection.Input;
             parameters.Add(boleht_para);
             
             var stems_para = new OracleParameter("STEMS", OracleDbType.Float);
             stems_para.Direction = ParameterDirection.Input;
             if (STEMS.HasValue) stems_para.Value = STEMS;
             else stems_para.Value = DBNull.Value;
-            stems_para.Direction = ParameterDirection.Input;
             parameters.Add(stems_para);
             
             var stand_si_para = new OracleParameter("STAND_SI", OracleDbType.Float);
             stand_si_para.Direction = ParameterDirection.Input;
             if (STAND_SI.HasValue) stand_si_para.Value = STAND_SI;
             else stand_si_para.Value = DBNull.Value;
-            stand_si_para.Direction = ParameterDirection.Input;
             parameters.Add(stand_si_para);
             
             var stand_ba_para = new OracleParameter("STAND_BA", OracleDbType.Float);
             stand_ba_para.Direction = ParameterDirection.Input;
             if (STAND_BA.HasValue) stand_ba_para.Value = STAND_BA;
             else stand_ba_para.Value = DBNull.Value;
-            stand_ba_para.Direction = ParameterDirection.Input;
             parameters.Add(stand_ba_para);
             
             var qual_para = new OracleParameter("QUAL", OracleDbType.Float);
             qual_para.Direction = ParameterDirection.Input;
             if (QUAL.HasValue) qual_para.Value = QUAL;
             else qual_para.Value = DBNull.Value;
-            qual_para.Direction = ParameterDirection.Input;
             parameters.Add(qual_para);
             
             // HT_BREAK sits here in this method's order, between QUAL and DIA_UPPER.
@@ -455,84 +420,72 @@ namespace FcsClassLibrary
             ht_break_para.Direction = ParameterDirection.Input;
             if (HT_BREAK.HasValue) ht_break_para.Value = HT_BREAK;
             else ht_break_para.Value = DBNull.Value;
-            ht_break_para.Direction = ParameterDirection.Input;
             parameters.Add(ht_break_para);
             
             var dia_upper_para = new OracleParameter("DIA_UPPER", OracleDbType.Float);
             dia_upper_para.Direction = ParameterDirection.Input;
             if (DIA_UPPER.HasValue) dia_upper_para.Value = DIA_UPPER;
             else dia_upper_para.Value = DBNull.Value;
-            dia_upper_para.Direction = ParameterDirection.Input;
             parameters.Add(dia_upper_para);
             
             var ht_upper_para = new OracleParameter("HT_UPPER", OracleDbType.Float);
             ht_upper_para.Direction = ParameterDirection.Input;
             if (HT_UPPER.HasValue) ht_upper_para.Value = HT_UPPER;
             else ht_upper_para.Value = DBNull.Value;
-            ht_upper_para.Direction = ParameterDirection.Input;
             parameters.Add(ht_upper_para);
             
             var dia_centroid_para = new OracleParameter("DIA_CENTROID", OracleDbType.Float);
             dia_centroid_para.Direction = ParameterDirection.Input;
             if (DIA_CENTROID.HasValue) dia_centroid_para.Value = DIA_CENTROID;
             else dia_centroid_para.Value = DBNull.Value;
-            dia_centroid_para.Direction = ParameterDirection.Input;
             parameters.Add(dia_centroid_para);
             
             var ht_centroid_para = new OracleParameter("HT_CENTROID", OracleDbType.Float);
             ht_centroid_para.Direction = ParameterDirection.Input;
             if (HT_CENTROID.HasValue) ht_centroid_para.Value = HT_CENTROID;
             else ht_centroid_para.Value = DBNull.Value;
-            ht_centroid_para.Direction = ParameterDirection.Input;
             parameters.Add(ht_centroid_para);
             
             var ht_dbh_para = new OracleParameter("HT_DBH", OracleDbType.Float);
             ht_dbh_para.Direction = ParameterDirection.Input;
             if (HT_DBH.HasValue) ht_dbh_para.Value = HT_DBH;
             else ht_dbh_para.Value = DBNull.Value;
-            ht_dbh_para.Direction = ParameterDirection.Input;
             parameters.Add(ht_dbh_para);
             
             var treeclcd_para = new OracleParameter("TREECLCD", OracleDbType.Float);
             treeclcd_para.Direction = ParameterDirection.Input;
             if (TREECLCD.HasValue) treeclcd_para.Value = TREECLCD;
             else treeclcd_para.Value = DBNull.Value;
-            treeclcd_para.Direction = ParameterDirection.Input;
             parameters.Add(treeclcd_para);
             
             var statuscd_para = new OracleParameter("STATUSCD", OracleDbType.Float);
             statuscd_para.Direction = ParameterDirection.Input;
             if (STATUSCD.HasValue) statuscd_para.Value = STATUSCD;
             else statuscd_para.Value = DBNull.Value;
-            statuscd_para.Direction = ParameterDirection.Input;
             parameters.Add(statuscd_para);
             
             var decaycd_para = new OracleParameter("DECAYCD", OracleDbType.Float);
             decaycd_para.Direction = ParameterDirection.Input;
             if (DECAYCD.HasValue) decaycd_para.Value = DECAYCD;
             else decaycd_para.Value = DBNull.Value;
-            decaycd_para.Direction = ParameterDirection.Input;
             parameters.Add(decaycd_para);
             
             var cull_missing_para = new OracleParameter("CULL_MISSING", OracleDbType.Float);
             cull_missing_para.Direction = ParameterDirection.Input;
             if (CULL_MISSING.HasValue) cull_missing_para.Value = CULL_MISSING;
             else cull_missing_para.Value = DBNull.Value;
-            cull_missing_para.Direction = ParameterDirection.Input;
             parameters.Add(cull_missing_para);
             
             var cull_rotten_para = new OracleParameter("CULL_ROTTEN", OracleDbType.Float);
             cull_rotten_para.Direction = ParameterDirection.Input;
             if (CULL_ROTTEN.HasValue) cull_rotten_para.Value = CULL_ROTTEN;
             else cull_rotten_para.Value = DBNull.Value;
-            cull_rotten_para.Direction = ParameterDirection.Input;
             parameters.Add(cull_rotten_para);
             
             var precipitation_para = new OracleParameter("PRECIPITATION", OracleDbType.Float);
             precipitation_para.Direction = ParameterDirection.Input;
             if (PRECIPITATION.HasValue) precipitation_para.Value = PRECIPITATION;
             else precipitation_para.Value = DBNull.Value;
-            precipitation_para.Direction = ParameterDirection.Input;
             parameters.Add(precipitation_para);
             
             // The return value lands in RESULT and follows the same NULL and decimal rules as the

@@ -77,7 +77,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("DIA", OracleDbType.Number);
@@ -90,7 +89,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("HT", OracleDbType.Number);
@@ -103,7 +101,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("HT_BREAK", OracleDbType.Number);
@@ -116,7 +113,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("SAWHT", OracleDbType.Number);
@@ -129,7 +125,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("BOLEHT", OracleDbType.Number);
@@ -142,7 +137,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("STEMS", OracleDbType.Number);
@@ -155,7 +149,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("STAND_SI", OracleDbType.Number);
@@ -168,7 +161,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("STAND_BA", OracleDbType.Number);
@@ -181,7 +173,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("QUAL", OracleDbType.Number);
@@ -194,7 +185,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("DIA_UPPER", OracleDbType.Number);
@@ -207,7 +197,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("HT_UPPER", OracleDbType.Number);
@@ -220,7 +209,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("DIA_CENTROID", OracleDbType.Number);
@@ -233,7 +221,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("HT_CENTROID", OracleDbType.Number);
@@ -246,7 +233,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("HT_DBH", OracleDbType.Number);
@@ -259,7 +245,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("TREECLCD", OracleDbType.Number);
@@ -272,7 +257,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("STATUSCD", OracleDbType.Number);
@@ -285,7 +269,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("DECAYCD", OracleDbType.Number);
@@ -298,7 +281,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("CULL_MISSING", OracleDbType.Number);
@@ -311,7 +293,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("CULL_ROTTEN", OracleDbType.Number);
@@ -324,7 +305,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("PRECIPITATION", OracleDbType.Number);
@@ -337,7 +317,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("CU", OracleDbType.Number);
@@ -350,7 +329,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             // Runs the member of the package set in PackageName. The name given here must match
@@ -400,7 +378,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("DIA", OracleDbType.Number);
@@ -413,7 +390,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("HT", OracleDbType.Number);
@@ -426,7 +402,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("HT_BREAK", OracleDbType.Number);
@@ -439,7 +414,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("SAWHT", OracleDbType.Number);
@@ -452,7 +426,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("BOLEHT", OracleDbType.Number);
@@ -465,7 +438,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("STEMS", OracleDbType.Number);
@@ -478,7 +450,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("STAND_SI", OracleDbType.Number);
@@ -491,7 +462,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("STAND_BA", OracleDbType.Number);
@@ -504,7 +474,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("QUAL", OracleDbType.Number);
@@ -517,7 +486,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("DIA_UPPER", OracleDbType.Number);
@@ -530,7 +498,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("HT_UPPER", OracleDbType.Number);
@@ -543,7 +510,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("DIA_CENTROID", OracleDbType.Number);
@@ -556,7 +522,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("HT_CENTROID", OracleDbType.Number);
@@ -569,7 +534,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("HT_DBH", OracleDbType.Number);
@@ -582,7 +546,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("TREECLCD", OracleDbType.Number);
@@ -595,7 +558,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("STATUSCD", OracleDbType.Number);
@@ -608,7 +570,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("DECAYCD", OracleDbType.Number);
@@ -621,7 +582,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("CULL_MISSING", OracleDbType.Number);
@@ -634,7 +594,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("CULL_ROTTEN", OracleDbType.Number);
@@ -647,7 +606,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("PRECIPITATION", OracleDbType.Number);
@@ -660,7 +618,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("CU", OracleDbType.Number);
@@ -673,7 +630,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             ExecuteProcedure("GET_BIO_BRANCH", parameters);
@@ -716,7 +672,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("DIA", OracleDbType.Number);
@@ -729,7 +684,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("HT", OracleDbType.Number);
@@ -742,7 +696,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("HT_BREAK", OracleDbType.Number);
@@ -755,7 +708,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("SAWHT", OracleDbType.Number);
@@ -768,7 +720,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("BOLEHT", OracleDbType.Number);
@@ -781,7 +732,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("STEMS", OracleDbType.Number);
@@ -794,7 +744,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("STAND_SI", OracleDbType.Number);
@@ -807,7 +756,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("STAND_BA", OracleDbType.Number);
@@ -820,7 +768,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("QUAL", OracleDbType.Number);
@@ -833,7 +780,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("DIA_UPPER", OracleDbType.Number);
@@ -846,7 +792,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("HT_UPPER", OracleDbType.Number);
@@ -859,7 +804,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("DIA_CENTROID", OracleDbType.Number);
@@ -872,7 +816,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("HT_CENTROID", OracleDbType.Number);
@@ -885,7 +828,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("HT_DBH", OracleDbType.Number);
@@ -898,7 +840,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("TREECLCD", OracleDbType.Number);
@@ -911,7 +852,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("STATUSCD", OracleDbType.Number);
@@ -924,7 +864,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("DECAYCD", OracleDbType.Number);
@@ -937,7 +876,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("CULL_MISSING", OracleDbType.Number);
@@ -950,7 +888,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("CULL_ROTTEN", OracleDbType.Number);
@@ -963,7 +900,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("PRECIPITATION", OracleDbType.Number);
@@ -976,7 +912,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("CU", OracleDbType.Number);
@@ -989,7 +924,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             ExecuteProcedure("GET_BIO_FOLIAGE", parameters);
@@ -1032,7 +966,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("DIA", OracleDbType.Number);
@@ -1045,7 +978,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("HT", OracleDbType.Number);
@@ -1058,7 +990,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("HT_BREAK", OracleDbType.Number);
@@ -1071,7 +1002,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("SAWHT", OracleDbType.Number);
@@ -1084,7 +1014,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("BOLEHT", OracleDbType.Number);
@@ -1097,7 +1026,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("STEMS", OracleDbType.Number);
@@ -1110,7 +1038,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("STAND_SI", OracleDbType.Number);
@@ -1123,7 +1050,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("STAND_BA", OracleDbType.Number);
@@ -1136,7 +1062,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("QUAL", OracleDbType.Number);
@@ -1149,7 +1074,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("DIA_UPPER", OracleDbType.Number);
@@ -1162,7 +1086,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("HT_UPPER", OracleDbType.Number);
@@ -1175,7 +1098,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("DIA_CENTROID", OracleDbType.Number);
@@ -1188,7 +1110,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("HT_CENTROID", OracleDbType.Number);
@@ -1201,7 +1122,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("HT_DBH", OracleDbType.Number);
@@ -1214,7 +1134,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("TREECLCD", OracleDbType.Number);
@@ -1227,7 +1146,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("STATUSCD", OracleDbType.Number);
@@ -1240,7 +1158,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("DECAYCD", OracleDbType.Number);
@@ -1253,7 +1170,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("CULL_MISSING", OracleDbType.Number);
@@ -1266,7 +1182,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("CULL_ROTTEN", OracleDbType.Number);
@@ -1279,7 +1194,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("PRECIPITATION", OracleDbType.Number);
@@ -1292,7 +1206,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("CU", OracleDbType.Number);
@@ -1305,7 +1218,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             ExecuteProcedure("GET_BIO_STEM", parameters);
@@ -1348,7 +1260,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             ExecuteProcedure("GET_DENSITY_BARK", parameters);
@@ -1391,7 +1302,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             ExecuteProcedure("GET_DENSITY_WOOD", parameters);
@@ -1434,7 +1344,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("DIA", OracleDbType.Number);
@@ -1447,7 +1356,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("HT", OracleDbType.Number);
@@ -1460,7 +1368,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("HT_BREAK", OracleDbType.Number);
@@ -1473,7 +1380,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("SAWHT", OracleDbType.Number);
@@ -1486,7 +1392,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("BOLEHT", OracleDbType.Number);
@@ -1499,7 +1404,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("STEMS", OracleDbType.Number);
@@ -1512,7 +1416,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("STAND_SI", OracleDbType.Number);
@@ -1525,7 +1428,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("STAND_BA", OracleDbType.Number);
@@ -1538,7 +1440,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("QUAL", OracleDbType.Number);
@@ -1551,7 +1452,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("DIA_UPPER", OracleDbType.Number);
@@ -1564,7 +1464,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("HT_UPPER", OracleDbType.Number);
@@ -1577,7 +1476,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("DIA_CENTROID", OracleDbType.Number);
@@ -1590,7 +1488,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("HT_CENTROID", OracleDbType.Number);
@@ -1603,7 +1500,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("HT_DBH", OracleDbType.Number);
@@ -1616,7 +1512,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("TREECLCD", OracleDbType.Number);
@@ -1629,7 +1524,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("STATUSCD", OracleDbType.Number);
@@ -1642,7 +1536,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("DECAYCD", OracleDbType.Number);
@@ -1655,7 +1548,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("CULL_MISSING", OracleDbType.Number);
@@ -1668,7 +1560,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("CULL_ROTTEN", OracleDbType.Number);
@@ -1681,7 +1572,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("PRECIPITATION", OracleDbType.Number);
@@ -1694,7 +1584,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("CU", OracleDbType.Number);
@@ -1707,7 +1596,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             ExecuteProcedure("GET_DRYBIOT", parameters);
@@ -1751,7 +1639,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             // PAR is passed as given, with no DBNull mapping.
@@ -1804,7 +1691,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("PAR", OracleDbType.VarChar);
@@ -1855,7 +1741,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("DIA", OracleDbType.Number);
@@ -1868,7 +1753,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("HT", OracleDbType.Number);
@@ -1881,7 +1765,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("SAWHT", OracleDbType.Number);
@@ -1894,7 +1777,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("BOLEHT", OracleDbType.Number);
@@ -1907,7 +1789,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("STEMS", OracleDbType.Number);
@@ -1920,7 +1801,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("STAND_SI", OracleDbType.Number);
@@ -1933,7 +1813,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("STAND_BA", OracleDbType.Number);
@@ -1946,7 +1825,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("QUAL", OracleDbType.Number);
@@ -1959,7 +1837,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             // HT_BREAK is added at this position to match its place in this method's argument
@@ -1974,7 +1851,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("DIA_UPPER", OracleDbType.Number);
@@ -1987,7 +1863,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("HT_UPPER", OracleDbType.Number);
@@ -2000,7 +1875,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("DIA_CENTROID", OracleDbType.Number);
@@ -2013,7 +1887,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("HT_CENTROID", OracleDbType.Number);
@@ -2026,7 +1899,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("HT_DBH", OracleDbType.Number);
@@ -2039,7 +1911,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("TREECLCD", OracleDbType.Number);
@@ -2052,7 +1923,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("STATUSCD", OracleDbType.Number);
@@ -2065,7 +1935,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("DECAYCD", OracleDbType.Number);
@@ -2078,7 +1947,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("CULL_MISSING", OracleDbType.Number);
@@ -2091,7 +1959,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("CULL_ROTTEN", OracleDbType.Number);
@@ -2104,7 +1971,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             param = new OracleParameter("PRECIPITATION", OracleDbType.Number);
@@ -2117,7 +1983,6 @@ namespace FcsClassLibrary
             {
                 param.Value = DBNull.Value;
             }
-            param.Direction = ParameterDirection.Input;
             parameters.Add(param);
 
             ExecuteProcedure("GET_VOL_STEM", parameters);
